@@ -1,0 +1,48 @@
+namespace Zennomex.Tool.Interop;
+
+using Zennomex.Tool;
+using System.Runtime.CompilerServices; //for SpecialNameAttribute
+using System.Runtime.InteropServices; //for MarshalAsAttribute
+
+public partial class TlAssemblyItem : TlObject
+{
+    [SpecialName]
+    public TlAssemblyItem op_Assign(TlAssemblyItem rhs)
+    {
+        CopyFrom(rhs);
+        return this;
+    }
+
+    /// <summary>
+    /// This uses TlObject's operator ==, which is true for null, so it tests that ModelFile is
+    /// present.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool HasModelFile()
+    {
+        return null != (TlObject)ModelFile;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool HasStoredProfile()
+    {
+        return null != (TlObject)StoredProfile;
+    }
+
+    /// <summary>
+    /// Casting to object makes this a reference null check rather than a native comparison.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool HasManufacturer()
+    {
+        var result = null != (object)Manufacturer;
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool HasWorkpieceSideConnection()
+    {
+        var result = null != (object)WorkpieceSideConnection;
+        return result;
+    }
+}

@@ -1,0 +1,17 @@
+namespace Zennomex.Tool.Interop;
+
+using Zennomex.Tool;
+using System.Runtime.CompilerServices; //for SpecialNameAttribute
+using System.Runtime.InteropServices; //for MarshalAsAttribute
+using System.Windows.Media.Media3D;
+using System.Diagnostics;//for Debug
+
+public partial class TlGraphicsFile : TlObject
+{
+    [SpecialName]
+    public TlGraphicsFile op_Assign(TlGraphicsFile rhs)
+    {
+        CopyFrom(rhs);
+        return this;
+    }
+}
