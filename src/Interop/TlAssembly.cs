@@ -1,6 +1,7 @@
 namespace Zennomex.Tool.Interop;
 
 using Zennomex.Tool;
+using System;
 using System.Runtime.CompilerServices; //for SpecialNameAttribute
 using System.Runtime.InteropServices; //for MarshalAsAttribute
 
@@ -37,5 +38,38 @@ public partial class TlAssembly : TlObject
     {
         var result = IsSimilar(ref spOther, 0);
         return result;
+    }
+
+    public TlTool MainTool
+    {
+        get
+        {
+            return GetPart<TlTool>(PartSlot.MainTool);
+        }
+        set
+        {
+            SetPart(PartSlot.MainTool, value);
+        }
+    }
+
+    public TlHolder MainHolder
+    {
+        get
+        {
+            return GetPart<TlHolder>(PartSlot.MainHolder);
+        }
+        set
+        {
+            SetPart(PartSlot.MainHolder, value);
+        }
+    }
+
+    /// <summary>
+    /// Similar when each part slot holds the same part in both or is empty in both.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsSimilar(ref TlAssembly spOther, int machineGroupId)
+    {
+        return isSimilarTlObj(*(IntPtr*)m_spNativeTlObject, *(IntPtr*)spOther.m_spNativeTlObject);
     }
 }

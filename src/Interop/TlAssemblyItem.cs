@@ -45,4 +45,52 @@ public partial class TlAssemblyItem : TlObject
         var result = null != (object)WorkpieceSideConnection;
         return result;
     }
+
+    public TlGraphicsFile ModelFile
+    {
+        get
+        {
+            return GetPart<TlGraphicsFile>(PartSlot.ModelFile);
+        }
+        set
+        {
+            SetPart(PartSlot.ModelFile, value);
+        }
+    }
+
+    public TlProfile StoredProfile
+    {
+        get
+        {
+            return GetPart<TlProfile>(PartSlot.StoredProfile);
+        }
+        set
+        {
+            SetPart(PartSlot.StoredProfile, value);
+        }
+    }
+
+    public TlManufacturer Manufacturer
+    {
+        get
+        {
+            return GetPart<TlManufacturer>(PartSlot.Manufacturer);
+        }
+        set
+        {
+            SetPart(PartSlot.Manufacturer, value);
+        }
+    }
+
+    public TlConnection WorkpieceSideConnection
+    {
+        get
+        {
+            return GetPart<TlConnection>(PartSlot.WorkpieceSideConnection);
+        }
+        set
+        {
+            SetPart(PartSlot.WorkpieceSideConnection, value);
+        }
+    }
 }

@@ -21,4 +21,16 @@ public partial class TlInsert : TlAssemblyItem
         var result = null != (object)Grade;
         return result;
     }
+
+    public TlToolGrade Grade
+    {
+        get
+        {
+            return GetPart<TlToolGrade>(PartSlot.Grade);
+        }
+        set
+        {
+            SetPart(PartSlot.Grade, value);
+        }
+    }
 }

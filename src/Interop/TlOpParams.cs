@@ -25,4 +25,16 @@ public partial class TlOpParams : TlObject
         var result = null != (object)Coolant;
         return result;
     }
+
+    public TlCoolant Coolant
+    {
+        get
+        {
+            return GetPart<TlCoolant>(PartSlot.Coolant);
+        }
+        set
+        {
+            SetPart(PartSlot.Coolant, value);
+        }
+    }
 }

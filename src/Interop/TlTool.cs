@@ -1,6 +1,7 @@
 namespace Zennomex.Tool.Interop;
 
 using Zennomex.Tool;
+using System;
 using System.Runtime.CompilerServices; //for SpecialNameAttribute
 using System.Runtime.InteropServices; //for MarshalAsAttribute
 using System.Windows.Media.Media3D;
@@ -33,5 +34,14 @@ public partial class TlTool : TlAssemblyItem
     {
         var result = IsSimilar(other, machineGroupId, 0);
         return result;
+    }
+
+    /// <summary>
+    /// Similar when each part slot holds the same part in both or is empty in both.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsSimilar(TlTool other, int machineGroupId, int options)
+    {
+        return isSimilarTlObj(*(IntPtr*)m_spNativeTlObject, *(IntPtr*)other.m_spNativeTlObject);
     }
 }

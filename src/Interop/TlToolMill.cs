@@ -52,4 +52,40 @@ public partial class TlToolMill : TlTool
         public bool enable;
         public int view_num;
     }
+
+    public TlOpParams OpParams
+    {
+        get
+        {
+            return GetPart<TlOpParams>(PartSlot.OpParams);
+        }
+        set
+        {
+            SetPart(PartSlot.OpParams, value);
+        }
+    }
+
+    public TlToolMaterial ToolMaterial
+    {
+        get
+        {
+            return GetPart<TlToolMaterial>(PartSlot.ToolMaterial);
+        }
+        set
+        {
+            SetPart(PartSlot.ToolMaterial, value);
+        }
+    }
+
+    public TlToolGrade ToolGrade
+    {
+        get
+        {
+            return GetPart<TlToolGrade>(PartSlot.ToolGrade);
+        }
+        set
+        {
+            SetPart(PartSlot.ToolGrade, value);
+        }
+    }
 }
