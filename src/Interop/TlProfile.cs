@@ -1,6 +1,7 @@
 namespace Zennomex.Tool.Interop;
 
 using Zennomex.Tool;
+using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices; //for SpecialNameAttribute
 using System.Runtime.InteropServices; //for MarshalAsAttribute
@@ -36,5 +37,54 @@ public partial class TlProfile : TlObject
     public void SwapSegments(int index1, int index2)
     {
         SwapSegments(index1, index2, false);
+    }
+
+    [DllImport("ToolNet.dll", CallingConvention = CallingConvention.Cdecl)]
+    extern private static void addSegmentTlObj(IntPtr profile, IntPtr segment, [MarshalAs(UnmanagedType.U1)] bool nonCutting);
+    [DllImport("ToolNet.dll", CallingConvention = CallingConvention.Cdecl)]
+    extern private static int segmentCountTlObj(IntPtr profile, [MarshalAs(UnmanagedType.U1)] bool nonCutting);
+    [DllImport("ToolNet.dll", CallingConvention = CallingConvention.Cdecl)]
+    extern private static IntPtr segmentAtTlObj(IntPtr profile, int index, [MarshalAs(UnmanagedType.U1)] bool nonCutting);
+    [DllImport("ToolNet.dll", CallingConvention = CallingConvention.Cdecl)]
+    extern private static void swapSegmentsTlObj(IntPtr profile, int index1, int index2, [MarshalAs(UnmanagedType.U1)] bool nonCutting);
+
+    /// <summary>
+    /// Appends the segment below those already in the cutting or, with nonCutting, the non-cutting
+    /// list. The profile shares the native segment.
+    /// </summary>
+    public unsafe void AddSegment(TlProfileSegment segment, [MarshalAs(UnmanagedType.U1)] bool nonCutting)
+    {
+        addSegmentTlObj(*(IntPtr*)m_spNativeTlObject, *(IntPtr*)segment.GetNativeTlObjectPointer(), nonCutting);
+    }
+
+    /// <summary>
+    /// The cutting or, with nonCutting, the non-cutting segments, top first. The wrappers share the
+    /// native segments.
+    /// </summary>
+    public List<TlProfileSegment> GetProfileSegmentsTopDown([MarshalAs(UnmanagedType.U1)] bool nonCutting)
+    {
+        var segments = new List<TlProfileSegment>();
+        for (var i = 0; i < GetProfileSegmentsCount(nonCutting); i++)
+        {
+            unsafe
+            {
+                segments.Add(WrapNative<TlProfileSegment>(segmentAtTlObj(*(IntPtr*)m_spNativeTlObject, i, nonCutting)));
+            }
+        }
+
+        return segments;
+    }
+
+    public unsafe int GetProfileSegmentsCount([MarshalAs(UnmanagedType.U1)] bool nonCutting)
+    {
+        return segmentCountTlObj(*(IntPtr*)m_spNativeTlObject, nonCutting);
+    }
+
+    /// <summary>
+    /// Swaps two places in the chosen list. An index outside the list leaves it unchanged.
+    /// </summary>
+    public unsafe void SwapSegments(int index1, int index2, [MarshalAs(UnmanagedType.U1)] bool nonCutting)
+    {
+        swapSegmentsTlObj(*(IntPtr*)m_spNativeTlObject, index1, index2, nonCutting);
     }
 }
