@@ -12,6 +12,20 @@ using System.IO; //for FileStream
 
 public partial class TlHolderTreeNode : IDisposable
 {
+    public TlHolderTreeNode()
+    {
+        m_mTransformation = new TransformationMatrix();
+        m_uTransformation = new TransformationMatrix();
+        m_cTransformation = new TransformationMatrix();
+        m_children = new List<TlHolderTreeNode>();
+    }
+
+    public TlHolderTreeNode(TlHolderTreeNode item)
+        : this()
+    {
+        CopyFrom(item);
+    }
+
     [SpecialName]
     public TlHolderTreeNode op_Assign(TlHolderTreeNode rhs)
     {
