@@ -8,6 +8,53 @@ namespace Zennomex.Tool.Interop
     public partial class ToolCollection : IDisposable
     {
         [DllImport("ToolNet.dll", CallingConvention = CallingConvention.Cdecl)]
+        unsafe extern private static IntPtr createTlMgr();
+        /// <summary>
+        /// Has the native side create an empty collection, and points the 16-byte block at it.
+        /// </summary>
+        public ToolCollection()
+        {
+            unsafe
+            {
+                m_spNativeTlMgr = (Block16_25*)Marshal.AllocHGlobal(sizeof(Block16_25));
+                *m_spNativeTlMgr = default;
+                *(IntPtr*)m_spNativeTlMgr = createTlMgr();
+            }
+        }
+        ~ToolCollection()
+        {
+            Dispose(false);
+        }
+        [DllImport("ToolNet.dll", CallingConvention = CallingConvention.Cdecl)]
+        [return: MarshalAsAttribute(UnmanagedType.I1)]
+        unsafe extern private static bool addTlMgr(IntPtr lhs, IntPtr item, [MarshalAs(UnmanagedType.U1)] bool replaceExisting);
+        /// <summary>
+        /// Keeps each object once, by ID: an object with a new ID is appended; one whose ID is there
+        /// is refused, unless replaceExisting, when it takes the old one's place.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool Add(TlObject item, [MarshalAs(UnmanagedType.U1)] bool replaceExisting)
+        {
+            unsafe
+            {
+                return addTlMgr(*(IntPtr*)m_spNativeTlMgr, *(IntPtr*)item.GetNativeTlObjectPointer(), replaceExisting);
+            }
+        }
+        [DllImport("ToolNet.dll", CallingConvention = CallingConvention.Cdecl)]
+        unsafe extern private static void deleteTlMgr(IntPtr lhs);
+        /// <summary>
+        /// Releases the native collection and frees the block.
+        /// </summary>
+        private void nativeDispose()
+        {
+            unsafe
+            {
+                deleteTlMgr(*(IntPtr*)m_spNativeTlMgr);
+                Marshal.FreeHGlobal((IntPtr)m_spNativeTlMgr);
+                m_spNativeTlMgr = null;
+            }
+        }
+        [DllImport("ToolNet.dll", CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAsAttribute(UnmanagedType.I1)]
         unsafe extern private static bool copyTlMgr(IntPtr lhs, void* rhs);
         [return: MarshalAs(UnmanagedType.U1)]
