@@ -64,7 +64,8 @@ public partial class TlProfile : TlObject
     public List<TlProfileSegment> GetProfileSegmentsTopDown([MarshalAs(UnmanagedType.U1)] bool nonCutting)
     {
         var segments = new List<TlProfileSegment>();
-        for (var i = 0; i < GetProfileSegmentsCount(nonCutting); i++)
+        var count = GetProfileSegmentsCount(nonCutting);
+        for (var i = 0; i < count; i++)
         {
             unsafe
             {
