@@ -41,7 +41,7 @@ public partial class TlHolderTreeNode : IDisposable
         m_uTransformation.op_Assign(item.m_uTransformation);
         m_cTransformation.op_Assign(item.m_cTransformation);
         m_cScalar = item.m_cScalar;
-        m_children = item.m_children;
+        m_children = new List<TlHolderTreeNode>(item.m_children);
         var result = true;
         return result;
     }

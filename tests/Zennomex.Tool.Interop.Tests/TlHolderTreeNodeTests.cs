@@ -14,7 +14,9 @@ public class TlHolderTreeNodeTests
 
         Assert.Same(node.m_holder, clone.m_holder);
         Assert.Equal(2.5, clone.m_cScalar);
-        Assert.Same(node.m_children, clone.m_children);
+        Assert.Equal(node.m_children, clone.m_children);
+        clone.m_children.Add(new TlHolderTreeNode());
+        Assert.Single(node.m_children);
         Assert.True(clone.m_mTransformation == node.m_mTransformation);
         Assert.True(clone.m_uTransformation == node.m_uTransformation);
         Assert.True(clone.m_cTransformation == node.m_cTransformation);
